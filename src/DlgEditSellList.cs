@@ -59,6 +59,18 @@ namespace BookChecker2
 			/// </summary>
 			private System.ComponentModel.Container components = null;
 
+			/// <summary>
+			/// コンストラクタ
+			/// </summary>
+			public DlgEditSellList()
+			{
+				InitializeComponent();
+				strop = new General.StringOperation();
+				bcxope = new 汎用.BookCheckerXmlOperation();
+				// SetData で書籍IDが渡されない場合は追加とするため、未指定(-1)から始める
+				adr = -1;
+			}
+
 			/// <summary> 
 			/// 使用されているリソースに後処理を実行します。
 			/// </summary>

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using BookChecker2.汎用;
-using BookChecker2.追加クラス;
 using General;
 
 #endregion

@@ -133,7 +133,7 @@ namespace BookChecker2.表示メニュー
 			for (int i = 0; i < this.dataGridViewNotBuy.SelectedRows.Count; i++)
 			{
 				int index = this.dataGridViewNotBuy.SelectedRows[i].Index;
-				string isbn = this.dataGridViewNotBuy[3, index].Value.ToString();
+				string isbn = this.dataGridViewNotBuy[16, index].Value.ToString();
 				if (!string.IsNullOrEmpty(this.dataGridViewNotBuy[16, index].Value.ToString()))
 				{
 					honyaclubid = this.dataGridViewNotBuy[16, index].Value.ToString();
@@ -213,6 +213,36 @@ namespace BookChecker2.表示メニュー
 		private void toolStripMenuItemRedFlag_Click(object sender, EventArgs e)
 		{
 			this.gope.Reverse_Flag(this.dataGridViewNotBuy, this.memory);
+			this.FlagUpdateList = true;
+		}
+
+		/// <summary>
+		/// 選択された本を、その本のカテゴリ(列21)の所有一覧へ登録して保存する。
+		/// </summary>
+		private void toolStripMenuItemAddOwn_Click(object sender, EventArgs e)
+		{
+			General.StringOperation strop = new General.StringOperation();
+			本一覧[] ownLists = new 本一覧[] { this.OwnListBook, this.OwnListPaperback, this.OwnListComic };
+			bool[] updated = new bool[3];
+			for (int i = 0; i < this.dataGridViewNotBuy.SelectedRows.Count; i++)
+			{
+				DataGridViewRow row = this.dataGridViewNotBuy.SelectedRows[i];
+				int category = strop.GetString2Int32(row.Cells[21].Value.ToString());
+				本一覧 own = ownLists[category];
+				own.本情報.Add本情報Row(this.bcxo.GetNewID(own), 0, row.Cells[3].Value.ToString(), row.Cells[4].Value.ToString(), row.Cells[5].Value.ToString(), strop.GetString2Int32(row.Cells[6].Value.ToString()),
+					row.Cells[8].Value.ToString(), row.Cells[9].Value.ToString(), row.Cells[10].Value.ToString(), row.Cells[11].Value.ToString(), row.Cells[13].Value.ToString(), row.Cells[14].Value.ToString(),
+					strop.GetString2Int32(row.Cells[15].Value.ToString()), row.Cells[17].Value.ToString(), "", row.Cells[18].Value.ToString(), row.Cells[16].Value.ToString(),
+					Convert.ToBoolean(row.Cells[22].Value), Convert.ToBoolean(row.Cells[23].Value), Convert.ToBoolean(row.Cells[24].Value), Convert.ToBoolean(row.Cells[25].Value), false, -1, -1, this.dls.GetFileNameOwn(), DateTime.Now, category);
+				updated[category] = true;
+			}
+			for (int category = 0; category < 3; category++)
+			{
+				if (updated[category])
+				{
+					this.dls.WriteOwn(this.memory, ownLists[category], category);
+				}
+			}
+			// 所有本になった本は未購入本ではなくなるため、呼び出し元に一覧の再読込を知らせる
 			this.FlagUpdateList = true;
 		}
 

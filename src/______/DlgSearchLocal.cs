@@ -2,7 +2,6 @@
 
 using System;
 using System.Windows.Forms;
-using BookChecker2.追加クラス;
 
 #endregion
 

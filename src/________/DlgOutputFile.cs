@@ -9,7 +9,6 @@ namespace BookChecker2.ファイルメニュー
     using System.Text;
     using General;
     using BookChecker2.汎用;
-    using BookChecker2.管理;
 
     /// <summary>
     /// ファイルへの保存機能を設定するダイアログ
@@ -224,7 +223,7 @@ namespace BookChecker2.ファイルメニュー
                 }
                 else if (this.option.ファイル出力[0].出力形式 == 1)
                 {
-                    this.nop.ExecuteBrowser(this.option.オプション設定[0].ブラウザ指定, this.option.オプション設定[1].ブラウザパス, strPath);
+                    this.nop.ExecuteBrowser(this.option.オプション設定[0].ブラウザ指定, this.option.オプション設定[0].ブラウザパス, strPath);
                 }                
             }
 

@@ -111,7 +111,7 @@ namespace BookChecker2.ファイルメニュー
                 ColumnAdr.Add(3);
                 ColumnAdr.Add(6);
             }
-            else if (dgv.ColumnCount == 26)
+            else if (dgv.ColumnCount == 27)
             {
                 ColumnAdr.Add(3);
                 ColumnAdr.Add(6);

@@ -222,7 +222,7 @@ namespace BookChecker2.オプションメニュー
             dataGridViewSort.RowCount = opt.読込ソート.Count;
             for ( i = 0 ; i < dataGridViewSort.RowCount ; i++ )
             {
-                if ( opt.読込ソート[dataGridViewSort.RowCount - 1 - i].昇降順 )
+                if ( opt.読込ソート[i].昇降順 )
                 {
                     s = "昇順";
                 }
@@ -324,7 +324,7 @@ namespace BookChecker2.オプションメニュー
                 bool ascDesc;
                 // Only the exact text "昇順" counts as ascending. Any other value, such as "降順", is
                 // stored as descending.
-                if ( dataGridViewSort[1, i].Value.ToString() == "昇順" )
+                if ( dataGridViewSort[1, dataGridViewSort.RowCount - 1 - i].Value.ToString() == "昇順" )
                 {
                     ascDesc = true;
                 }
