@@ -101,24 +101,11 @@ namespace BookChecker2.Tests
         }
 
         /// <summary>
-        /// 開いているメッセージボックスを閉じ続ける(閉じた数を返す関数を返す)
+        /// Dispose されるまで、開いたメッセージボックスを閉じ続ける(using で使う)
         /// </summary>
-        public static Func<int> MessageBoxを閉じる()
+        public static MessageBoxを閉じる係 MessageBoxを閉じる()
         {
-            int count = 0;
-            Application.Idle += delegate
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f.GetType().Name.Contains("MessageBox") && f.Visible)
-                    {
-                        count++;
-                        f.Close();
-                        return;
-                    }
-                }
-            };
-            return () => count;
+            return new MessageBoxを閉じる係();
         }
 
         /// <summary>
@@ -156,6 +143,37 @@ namespace BookChecker2.Tests
                 System.Threading.Thread.Sleep(100);
             }
             return File.Exists(log) ? File.ReadAllText(log) : "";
+        }
+    }
+
+    /// <summary>
+    /// 開いたメッセージボックスを閉じ、その数を数える
+    /// </summary>
+    public sealed class MessageBoxを閉じる係 : IDisposable
+    {
+        public int Count;
+
+        public MessageBoxを閉じる係()
+        {
+            Application.Idle += Close;
+        }
+
+        private void Close(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f.GetType().Name.Contains("MessageBox") && f.Visible)
+                {
+                    Count++;
+                    f.Close();
+                    return;
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            Application.Idle -= Close;
         }
     }
 

@@ -118,13 +118,15 @@ namespace BookChecker2.Tests
             DlgOutputFile dlg = new DlgOutputFile();
             dlg.SetData(mem, opt, grid, new 本一覧());
             dlg.Show();
-            Func<int> closed = 試験用.MessageBoxを閉じる();
-            試験用.Call(dlg, "buttonOK_Click");
+            using (MessageBoxを閉じる係 closer = 試験用.MessageBoxを閉じる())
+            {
+                試験用.Call(dlg, "buttonOK_Click");
+                Assert.Equal(1, closer.Count);
+            }
 
             string html = Path.Combine(dir, "list.html");
             Assert.Contains("<td>空の旅人</td>", File.ReadAllText(html, System.Text.Encoding.GetEncoding("shift_jis")));
             Assert.Contains("list.html", 試験用.ブラウザの記録(log));
-            Assert.Equal(1, closed());
         }
     }
 }
