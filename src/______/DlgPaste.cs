@@ -441,8 +441,9 @@ namespace BookChecker2.編集メニュー
 			//発売日
 			if(option.貼付項目の選択[0].発売日フラグ)
 			{
-				// The release-date checkbox maps to the year-month field, so the whole stored
-				// value is copied as is.
+				// The release date shown in the lists is 発売予定日; the year-month field travels
+				// with it.
+				booklist.本情報[adr].発売予定日 = copylist.本情報[0].発売予定日;
 				booklist.本情報[adr].発売年月 = copylist.本情報[0].発売年月;
 			}
 			//備考
