@@ -103,6 +103,23 @@ namespace BookChecker2.Tests
         }
 
         [Fact]
+        public void 未購入本を所有本へ登録するとその分類の所有一覧に保存される()
+        {
+            設定 opt = 試験用.Make設定();
+            メモリ mem;
+            DlgNotBuyYetShow dlg = Open未購入本(opt, out mem);
+            試験用.Call(dlg, "toolStripMenuItemAddOwn_Click");
+            試験用.Call(dlg, "buttonClose_Click");
+
+            本一覧 own = new 本一覧();
+            new DataLoadSave().ReadOwn(mem, own, 0);
+            Assert.Equal(1, own.本情報.Count);
+            Assert.Equal("空の旅人", own.本情報[0].タイトル);
+            Assert.Equal("978-4-0000-0001-1", own.本情報[0].ISBN);
+            Assert.Equal(DialogResult.OK, dlg.DialogResult);
+        }
+
+        [Fact]
         public void ファイル出力のhtmlは指定のブラウザで開く()
         {
             string dir;
