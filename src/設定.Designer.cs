@@ -404,9 +404,9 @@ namespace BookChecker2 {
             }
             // 未購入本表示 (ショップ 0)
             this.table未購入本表示.Add未購入本表示Row(0);
-            // 読込ソート (赤旗の本を先に、次に 6 発売日の昇順)
-            this.table読込ソート.Add読込ソートRow(0, true);
+            // 読込ソート (下から適用する順: 6 発売日の昇順、最後に 0 赤旗の本を先に)
             this.table読込ソート.Add読込ソートRow(6, true);
+            this.table読込ソート.Add読込ソートRow(0, true);
             // 画面
             this.table画面.Add画面Row(200, 100, 80, 25, 200, 120, 40, 100, 60, 80, 100, 100, 100, 21);
             // ウィンドウ
