@@ -254,7 +254,7 @@ namespace BookChecker2.汎用
                 return;
             }
             bl.本情報[adr].注文フラグ = this.Get注文フラグ(grid, index);
-            this.WriteFile(mem, bl, file);
+            this.dls.WriteSellList(mem, bl, file.ファイル名, file.カテゴリ);
 
             // 行が本情報を持っている場合はそれも合わせる
             if (grid.Rows[index].Tag is 本一覧.本情報Row)
@@ -321,7 +321,7 @@ namespace BookChecker2.汎用
 
             foreach (KeyValuePair<string, 本一覧> pair in files)
             {
-                this.WriteFile(mem, pair.Value, keys[pair.Key]);
+                this.dls.WriteSellList(mem, pair.Value, keys[pair.Key].ファイル名, keys[pair.Key].カテゴリ);
             }
         }
 
@@ -510,36 +510,14 @@ namespace BookChecker2.汎用
         }
 
         /// <summary>
-        /// 行の本が入っているファイルを読む(所有一覧または発売一覧)
+        /// 行の本が入っているファイル(発売一覧または所有一覧。どちらもファイル名と分類で読める)を読む
         /// </summary>
         private 本一覧 ReadFile(メモリ mem, 行ファイル file)
         {
             本一覧 bl = new 本一覧();
 
-            if (file.ファイル名 == this.dls.GetFileNameOwn())
-            {
-                this.dls.ReadOwn(mem, bl, file.カテゴリ);
-            }
-            else
-            {
-                this.dls.ReadSellList(mem, bl, file.ファイル名, file.カテゴリ);
-            }
+            this.dls.ReadSellList(mem, bl, file.ファイル名, file.カテゴリ);
             return bl;
-        }
-
-        /// <summary>
-        /// 行の本が入っているファイルに書き込む(所有一覧または発売一覧)
-        /// </summary>
-        private void WriteFile(メモリ mem, 本一覧 bl, 行ファイル file)
-        {
-            if (file.ファイル名 == this.dls.GetFileNameOwn())
-            {
-                this.dls.WriteOwn(mem, bl, file.カテゴリ);
-            }
-            else
-            {
-                this.dls.WriteSellList(mem, bl, file.ファイル名, file.カテゴリ);
-            }
         }
 
         /// <summary>
@@ -682,7 +660,7 @@ namespace BookChecker2.汎用
         /// <summary>
         /// 著者名1～4 のうち空でないものを "/" でつなぐ
         /// </summary>
-        private string Join著者名(本一覧.本情報Row row)
+        public string Join著者名(本一覧.本情報Row row)
         {
             List<string> names = new List<string>();
 
@@ -699,7 +677,7 @@ namespace BookChecker2.汎用
         /// <summary>
         /// 出版社1[/出版社2] を作る
         /// </summary>
-        private string Join出版社(本一覧.本情報Row row)
+        public string Join出版社(本一覧.本情報Row row)
         {
             if (string.IsNullOrEmpty(row.出版社2))
             {
