@@ -103,9 +103,13 @@ namespace BookChecker2.Net
             string html = null;
 
             html = nop.GetWebPage(GetUrl(page, count), UserAgent);
-            foreach (Match m in RegexItem.Matches(html))
+            // 画面側が一覧を読んでいる間は追加しない(DlgGetOwnData は検索中に一覧を表示する)
+            lock (booklist)
             {
-                AddItem(GetAttributes(m.Groups[1].Value));
+                foreach (Match m in RegexItem.Matches(html))
+                {
+                    AddItem(GetAttributes(m.Groups[1].Value));
+                }
             }
         }
 

@@ -123,6 +123,11 @@ namespace BookChecker2.更新メニュー
             string str = null;
             // Passing false turns the controls back on after the add finishes.
             this.CtrlEnableAdding(false);
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             str = string.Format("{0} 件 のデータを登録しました。", this.Num);
             MessageBox.Show(str);
         }
@@ -150,7 +155,8 @@ namespace BookChecker2.更新メニュー
             {
                 keyCategory = 3;
             }
-            this.ahc.SetData(this.textBoxKeyword.Text, keyCategory);
+            // The keyword is handed in by RunWorkerAsync, since the text box belongs to the UI thread.
+            this.ahc.SetData((string)e.Argument, keyCategory);
             this.Num = this.ahc.GetNumberCandidate();
             // Page count is the candidate count divided by 10, rounded up, so 25 candidates give 3
             // pages and 30 give 3. With zero candidates the loop never runs and no progress is
@@ -184,9 +190,13 @@ namespace BookChecker2.更新メニュー
         private void backgroundWorker_DoSearch_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
             // Runs on the UI thread. The grid is redrawn from the candidate list on every page, so
-            // rows show up while the search goes on.
+            // rows show up while the search goes on; the lock keeps the worker from adding rows
+            // while they are read.
             this.labelExplainProgress.Text  = string.Format("登録候補( {0} 件 )を取得しています…", this.Num);
-            this.gop.Update所有本登録(this.dataGridViewBooks, this.ahc.booklist);
+            lock (this.ahc.booklist)
+            {
+                this.gop.Update所有本登録(this.dataGridViewBooks, this.ahc.booklist);
+            }
             this.progressBarSearching.Value = e.ProgressPercentage;
         }
 
@@ -206,6 +216,10 @@ namespace BookChecker2.更新メニュー
             if (this.bCancel)
             {
                 this.labelExplainProgress.Text = "検索を中断しました。";
+            }
+            else if (e.Error != null)
+            {
+                this.labelExplainProgress.Text = string.Format("検索に失敗しました。({0})", e.Error.Message);
             }
             else
             {
@@ -256,7 +270,7 @@ namespace BookChecker2.更新メニュー
                     this.ahc.InitList();
                     this.dataGridViewBooks.RowCount = 0;
                 }
-                this.backgroundWorker_DoSearch.RunWorkerAsync();
+                this.backgroundWorker_DoSearch.RunWorkerAsync(this.textBoxKeyword.Text);
                 // The flag is cleared after the worker has started. The worker reads it only after
                 // fetching its first page, so this clearing runs before that read.
                 this.bCancel = false;

@@ -181,9 +181,15 @@ namespace BookChecker2.更新メニュー
                                                                RunWorkerCompletedEventArgs
                                                                e)
         {
+            // A failure in the worker is shown and rolled back like a cancel.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                ValidBackupFiles(mem);
+            }
             // After a rollback, the options are reloaded from the restored files. This replaces
             // the in-memory 更新日 that UpdateXML had already changed.
-            if (bCancel) dls.ReadOption(mem, opt);
+            if (bCancel || e.Error != null) dls.ReadOption(mem, opt);
             Close();
         }
 
@@ -208,9 +214,9 @@ namespace BookChecker2.更新メニュー
                 {
                     flag = "コミック発売一覧　更新中";
                 }
-                // Each category owns a third of the bar. This marks the start of the next third:
-                // for i = 1 it reports 66.
-                worker.ReportProgress((i + 1)*100/3);
+                // Each category owns a third of the bar. This marks the start of its third: for
+                // i = 1 it reports 33.
+                worker.ReportProgress(i*100/3);
                 LstFiles = nopbc2.GetLstFile(i);
                 if (bCancel) break;
                 TxtFiles = GetTxtFile(LstFiles);

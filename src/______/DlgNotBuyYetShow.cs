@@ -134,6 +134,7 @@ namespace BookChecker2.表示メニュー
 			{
 				int index = this.dataGridViewNotBuy.SelectedRows[i].Index;
 				string isbn = this.dataGridViewNotBuy[16, index].Value.ToString();
+				honyaclubid = null;
 				if (!string.IsNullOrEmpty(this.dataGridViewNotBuy[16, index].Value.ToString()))
 				{
 					honyaclubid = this.dataGridViewNotBuy[16, index].Value.ToString();
@@ -157,11 +158,11 @@ namespace BookChecker2.表示メニュー
 		/// <summary>
 		/// While a check is running, this button reads 確認中断. A second press only clears
 		/// SearchSellingNow. The worker stops before its next row, and RunWorkerCompleted
-		/// re-enables the controls.
+		/// re-enables the controls; until then a press starts no new check.
 		/// </summary>
 		private void buttonCheck_Click(object sender, EventArgs e)
 		{
-			if (!this.SearchSellingNow)
+			if (!this.SearchSellingNow && !this.backgroundWorkerSelling.IsBusy)
 			{
 				this.SearchSellingNow = true;
 				this.CtrlEnable(false);

@@ -99,6 +99,7 @@ namespace BookChecker2.ファイルメニュー
             {
                 textBoxSaveDir.Text = dialog.SelectedPath.ToString();
             }
+            dialog.Dispose();
         }
 
         /// <summary>
@@ -127,9 +128,14 @@ namespace BookChecker2.ファイルメニュー
 
             // コピー実行
             copy.SetData(memory.フォルダ[0].データ, option.バックアップリストア[0].保存先フォルダ);
-            // ShowDialog blocks until the copy dialog closes itself, so the date below is written
-            // afterwards, also when the copy stopped on an error.
-            copy.ShowDialog();
+            // ShowDialog blocks until the copy dialog closes itself. The date below is written
+            // only when the copy returned OK, not when it stopped on an error.
+            DialogResult copied = copy.ShowDialog();
+            copy.Dispose();
+            if (copied != DialogResult.OK)
+            {
+                return;
+            }
 
             // 最終保存日設定
             option.バックアップリストア[0].最終更新日 = DateTime.Now;
@@ -171,6 +177,7 @@ namespace BookChecker2.ファイルメニュー
             // コピー実行
             copy.SetData(option.バックアップリストア[0].保存先フォルダ, memory.フォルダ[0].データ);
             copy.ShowDialog();
+            copy.Dispose();
             // Setting DialogResult closes this form when it is shown modally and returns OK, so
             // the caller can tell the data was replaced; backup leaves the form open.
             DialogResult = DialogResult.OK;

@@ -82,6 +82,15 @@ namespace BookChecker2.ファイルメニュー
         /// <param name="e"></param>
         private void backgroundWorkerCopy_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // コピーに失敗したら知らせる。成功した時だけOKを返す
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else
+            {
+                this.DialogResult = DialogResult.OK;
+            }
             // この画面を閉じる
             this.Close();
         }

@@ -353,6 +353,7 @@ namespace BookChecker2.ファイルメニュー
 			{
 				textBoxDirectory.Text = FolderDialog.SelectedPath.ToString();
 			}
+			FolderDialog.Dispose();
 			return;			
 		}
 

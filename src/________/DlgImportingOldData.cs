@@ -119,7 +119,13 @@ namespace BookChecker2.ファイルメニュー
             // This pause runs on the UI thread, so the dialog stays frozen for two seconds before
             // it closes.
             System.Threading.Thread.Sleep(2000);
-            if (dls.Cancel_LoadOld)
+            if (e.Error != null)
+            {
+                // 途中で失敗したインポートは成功として返さない
+                MessageBox.Show(e.Error.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult = DialogResult.Abort;
+            }
+            else if (dls.Cancel_LoadOld)
             {
                 DialogResult = DialogResult.Cancel;
             }

@@ -306,8 +306,8 @@ namespace BookChecker2.ファイルメニュー
             strRet = this.textBoxDir.Text + @"\" + this.textBoxFileName.Text;
             // Collapses the doubled separator that appears when the folder text already ends with
             // a backslash, e.g. "C:\out\" + "\" + "list" gives "C:\out\\list", which becomes
-            // "C:\out\list".
-            strRet = strRet.Replace(@"\\", @"\");
+            // "C:\out\list". The leading "\\" of a network share path (\\server\share) is kept.
+            strRet = (strRet.StartsWith(@"\\") ? @"\" : "") + strRet.Replace(@"\\", @"\");
 
             // 出力形式の拡張子
             if (this.radioButtonCSV.Checked)
@@ -384,8 +384,14 @@ namespace BookChecker2.ファイルメニュー
                 for (j = 0; j < retdgv.ColumnCount; j++)
                 {
                     // Each value is followed by a comma, so every line ends with one, e.g.
-                    // "Title,3," for two columns. Values are written as-is, with no quoting.
-                    strLine = strLine + string.Format("{0},",retdgv[j,i].Value);
+                    // "Title,3," for two columns. A value holding a comma, quote or line break is
+                    // quoted, with its quotes doubled.
+                    string value = string.Format("{0}", retdgv[j,i].Value);
+                    if (value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0)
+                    {
+                        value = "\"" + value.Replace("\"", "\"\"") + "\"";
+                    }
+                    strLine = strLine + value + ",";
                 }
 
                 writer.WriteLine(strLine);
@@ -433,8 +439,8 @@ namespace BookChecker2.ファイルメニュー
                 strLine = "\t<tr>\n";
                 for (j = 0; j < retdgv.ColumnCount; j++)
                 {
-                    // Cell values are inserted without HTML escaping.
-                    strLine = strLine + string.Format("\t\t<td>{0}</td>\n", retdgv[j,i].Value);
+                    // "&", "<" and ">" in a cell value are escaped, so markup in a title shows as text.
+                    strLine = strLine + string.Format("\t\t<td>{0}</td>\n", string.Format("{0}", retdgv[j,i].Value).Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;"));
                 }
                 strLine = strLine + "\t</tr>";
                 writer.WriteLine(strLine);

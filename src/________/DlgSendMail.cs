@@ -238,7 +238,8 @@ namespace BookChecker2.ファイルメニュー
 				}
 				else
 				{
-					mailto = string.Format ( "mailto:{0}?subject={1}&body={2}", textBoxMail.Text, direxe, body [ i ] );
+					// The body is URL-encoded, so "&", "#" or "?" in a title does not cut it short.
+					mailto = string.Format ( "mailto:{0}?subject={1}&body={2}", textBoxMail.Text, direxe, Uri.EscapeDataString ( body [ i ].Replace ( "%0D%0A", "\r\n" ) ) );
 				}
 
 				try 
@@ -315,15 +316,17 @@ namespace BookChecker2.ファイルメニュー
 				add = MakeTitles ( dgvpicup [ 0, i ].Value.ToString (), dgvpicup [ 1, i ].Value.ToString (), dgvpicup [ 2, i ].Value.ToString (), dgvpicup [ 3, i ].Value.ToString () );
 				// The strict less-than keeps each part under the limit, but a single entry longer
 				// than the limit still becomes a part on its own. Example: with a limit of 100,
-				// entries of 60 and 50 give two parts, 60 and 50, because 60+50 is 110.
+				// entries of 60 and 50 give two parts, 60 and 50, because 60+50 is 110. A new part
+				// starts with its entry's date heading again.
 				if ((sum.Length + add.Length) < strop.GetString2Int32 ( textBoxMaxChar.Text )) 
 				{
 					sum = sum + add;
 				}
 				else
 				{
-					body.Add ( sum );
-					sum = add;
+					if ( sum.Length > 0 ) body.Add ( sum );
+					oldselldate = null;
+					sum = MakeTitles ( dgvpicup [ 0, i ].Value.ToString (), dgvpicup [ 1, i ].Value.ToString (), dgvpicup [ 2, i ].Value.ToString (), dgvpicup [ 3, i ].Value.ToString () );
 				}
 
 				// The last part is added only after the final row, so a pickup with no rows gives
@@ -338,13 +341,14 @@ namespace BookChecker2.ファイルメニュー
 		{
 			string buf = null;
 
-			// oldselldate is a field and is never reset, so a date heading is written only when it
-			// differs from the previous entry, even across OK presses while the dialog is open.
+			// oldselldate is a field, reset only when a new part starts, so a date heading is written
+			// only when it differs from the previous entry, even across OK presses while the dialog
+			// is open.
 			// Sorting by date first groups entries under one heading each.
 			if ( selldate != oldselldate )
 			{
-				// "%0D%0A" is a line break already encoded for a mailto URL; the file and
-				// clipboard paths turn it back into "\r\n".
+				// "%0D%0A" marks a line break; the mailer, file and clipboard paths turn it back
+				// into "\r\n".
 				buf = buf + selldate + "%0D%0A";
 				oldselldate = selldate;
 			}

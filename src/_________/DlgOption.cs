@@ -177,7 +177,8 @@ namespace BookChecker2.オプションメニュー
             int j;
             string s;
             // One grid row is added per shop name until the first empty name, with a cap of 1000.
-            // Each row index is the same as the Affiliate site index.
+            // Each row index is the same as the Affiliate site index; no column of the grid sorts,
+            // so it stays so.
             for ( i = 0 ; i < 1000 ; i++ )
             {
                 s = af.GetName_Site(i);
@@ -402,6 +403,7 @@ namespace BookChecker2.オプションメニュー
             {
                 textBoxBrowserPath.Text = openFileDialog.FileName;
             }
+            openFileDialog.Dispose();
         }
 
         // 項目の処理変更
@@ -575,6 +577,7 @@ namespace BookChecker2.オプションメニュー
                     dlgSortTitle.GetResult();
                 dataGridViewSort[1, dataGridViewSort.RowCount - 1].Value = "昇順";
             }
+            dlgSortTitle.Dispose();
         }
 
         // [↑] ボタン：クリックイベント
@@ -1111,7 +1114,7 @@ namespace BookChecker2.オプションメニュー
             this.ColumnValid.HeaderText = "";
             this.ColumnValid.Name = "ColumnValid";
             this.ColumnValid.Resizable = DataGridViewTriState.True;
-            this.ColumnValid.SortMode = DataGridViewColumnSortMode.Automatic;
+            this.ColumnValid.SortMode = DataGridViewColumnSortMode.NotSortable;
             this.ColumnValid.Width = 25;
             //
             // ColumnShop

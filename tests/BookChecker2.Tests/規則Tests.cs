@@ -298,14 +298,15 @@ namespace BookChecker2.Tests
             return old;
         }
 
-        private static void Import(string old, int mode, メモリ mem, 本一覧 ownBook)
+        private static DialogResult Import(string old, int mode, メモリ mem, 本一覧 ownBook)
         {
             DlgImportingOldData dlg = new DlgImportingOldData();
             dlg.SetData(old, mode, mem, 試験用.Make設定(), new 旗(), new 旗(), new ダウンロード(),
                 new 発売月一覧(), new 発売月一覧(), new 発売月一覧(), new 本一覧(), new 本一覧(), new 本一覧(),
                 ownBook, new 本一覧(), new 本一覧());
-            Assert.Equal(DialogResult.OK, dlg.ShowDialog());
+            DialogResult ret = dlg.ShowDialog();
             dlg.Dispose();
+            return ret;
         }
 
         [Fact]
@@ -313,7 +314,7 @@ namespace BookChecker2.Tests
         {
             string dir;
             メモリ mem = 試験用.Makeメモリ(out dir);
-            Import(Make旧データ(dir), 0, mem, new 本一覧());
+            Assert.Equal(DialogResult.OK, Import(Make旧データ(dir), 0, mem, new 本一覧()));
 
             設定 opt = Read<設定>(o => dls.ReadOption(mem, o));
             Assert.Equal("8", opt.オプション設定[0].税率);
@@ -348,7 +349,7 @@ namespace BookChecker2.Tests
                 }
                 本一覧 ownBook = new 本一覧();
                 試験用.Add本(ownBook, "既存の所有本", "佐藤", "2005/01/01", "", "OwnList.xml", 0);
-                Import(Make旧データ(dir), mode, mem, ownBook);
+                Assert.Equal(DialogResult.OK, Import(Make旧データ(dir), mode, mem, ownBook));
 
                 本一覧 bl = new 本一覧();
                 dls.ReadSellListAll(mem, bl, 0);
@@ -357,6 +358,20 @@ namespace BookChecker2.Tests
                 dls.ReadOwn(mem, bl, 0);
                 expected = mode == 0 ? new[] { "既存の所有本", "海の旅人" } : new[] { "海の旅人" };
                 Assert.Equal(expected, Titles(bl));
+            }
+        }
+
+        [Fact]
+        public void 旧データのインポートが途中で失敗すると知らせてOKを返さない()
+        {
+            string dir;
+            メモリ mem = 試験用.Makeメモリ(out dir);
+            // 取り込む月のファイル名がフォルダで、書き込めない
+            Directory.CreateDirectory(Path.Combine(mem.フォルダ[0].書籍, "Book200603.xml"));
+            using (MessageBoxを閉じる係 closer = 試験用.MessageBoxを閉じる())
+            {
+                Assert.NotEqual(DialogResult.OK, Import(Make旧データ(dir), 0, mem, new 本一覧()));
+                Assert.Equal(1, closer.Count);
             }
         }
 
@@ -459,6 +474,10 @@ namespace BookChecker2.Tests
             grid.Rows[2].Selected = true;
             grid.Rows[0].Selected = true;
             Assert.Equal(new[] { "1,佐藤,978-1,", "3,佐藤,978-3," }, OutputCSV(grid, null, 2));
+
+            // カンマや引用符を含む値は引用符で囲み、中の引用符は重ねる
+            grid[2, 0].Value = "佐藤, \"花子\"";
+            Assert.Equal("1,\"佐藤, \"\"花子\"\"\",978-1,", OutputCSV(grid, null, 0)[0]);
         }
     }
 }

@@ -178,15 +178,15 @@ namespace BookChecker2.Tests
     }
 
     /// <summary>
-    /// 代替サーバ(stubs/server.py)を空いているポートで起動し、プロキシとして使う
+    /// 代替サーバ(stubs/server.py、または stubs を写したフォルダの server.py)を空いているポートで起動し、プロキシとして使う
     /// </summary>
     public sealed class 代替サーバ : IDisposable
     {
         private Process proc;
 
-        public 代替サーバ()
+        public 代替サーバ(string stubs = null)
         {
-            ProcessStartInfo psi = new ProcessStartInfo("python3", "\"" + Path.Combine(試験用.RepoDir(), "stubs", "server.py") + "\" 0");
+            ProcessStartInfo psi = new ProcessStartInfo("python3", "\"" + Path.Combine(stubs ?? Path.Combine(試験用.RepoDir(), "stubs"), "server.py") + "\" 0");
             psi.UseShellExecute = false;
             psi.RedirectStandardOutput = true;
             proc = Process.Start(psi);

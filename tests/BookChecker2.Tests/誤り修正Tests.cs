@@ -40,6 +40,47 @@ namespace BookChecker2.Tests
             Assert.False(opt.読込ソート[1].昇降順);
         }
 
+        [Fact]
+        public void 購入サイトの表は見出しを押しても並ばず選んだサイトが保存される()
+        {
+            設定 opt = 試験用.Make設定();
+            DlgOption dlg = new DlgOption();
+            dlg.SetData(opt);
+            dlg.Show();
+            DataGridView shop = 試験用.Get<DataGridView>(dlg, "dataGridViewShop");
+            typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(shop, new object[] { new DataGridViewCellMouseEventArgs(0, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)) });
+            Assert.Equal("本屋クラブ", shop[1, 0].Value);
+            試験用.Call(dlg, "buttonOK_Click");
+
+            Assert.Equal(1, opt.未購入本表示.Count);
+            Assert.Equal(0, opt.未購入本表示[0].購入ショップ);
+        }
+
+        [Fact]
+        public void バックアップに失敗すると知らせて最終更新日を変えない()
+        {
+            string dir;
+            メモリ mem = 試験用.Makeメモリ(out dir);
+            設定 opt = 試験用.Make設定();
+            DateTime before = opt.バックアップリストア[0].最終更新日;
+            // 保存先の USERDATA の中に Book という名のファイルがあり、フォルダを作れない
+            string backup = Path.Combine(dir, "backup");
+            Directory.CreateDirectory(Path.Combine(backup, "USERDATA"));
+            File.WriteAllText(Path.Combine(backup, "USERDATA", "Book"), "");
+            DlgBackupRestore dlg = new DlgBackupRestore();
+            dlg.SetData(mem, opt);
+            dlg.Show();
+            試験用.Get<TextBox>(dlg, "textBoxSaveDir").Text = backup;
+            using (MessageBoxを閉じる係 closer = 試験用.MessageBoxを閉じる())
+            {
+                試験用.Call(dlg, "buttonBackup_Click");
+                Assert.Equal(1, closer.Count);
+            }
+            Assert.Equal(before, opt.バックアップリストア[0].最終更新日);
+            dlg.Close();
+        }
+
         /// <summary>
         /// 赤旗の付いた未購入本が1冊ある状態で未購入本表示を開く
         /// </summary>
@@ -132,6 +173,7 @@ namespace BookChecker2.Tests
             DataGridView grid = new DataGridView();
             grid.ColumnCount = 11;
             grid.Rows.Add(null, "空の旅人", "山田太郎", "1", "出版社", "500", "2006/03/15", "", "1", "", "978");
+            grid.Rows.Add(null, "<b>雪</b>の日", "山田太郎", "1", "出版社", "500", "2006/03/15", "", "2", "", "979");
             DlgOutputFile dlg = new DlgOutputFile();
             dlg.SetData(mem, opt, grid, new 本一覧());
             dlg.Show();
@@ -142,7 +184,10 @@ namespace BookChecker2.Tests
             }
 
             string html = Path.Combine(dir, "list.html");
-            Assert.Contains("<td>空の旅人</td>", File.ReadAllText(html, System.Text.Encoding.GetEncoding("shift_jis")));
+            string text = File.ReadAllText(html, System.Text.Encoding.GetEncoding("shift_jis"));
+            Assert.Contains("<td>空の旅人</td>", text);
+            // 題名の中のタグは文字として出す
+            Assert.Contains("<td>&lt;b&gt;雪&lt;/b&gt;の日</td>", text);
             Assert.Contains("list.html", 試験用.ブラウザの記録(log));
         }
     }

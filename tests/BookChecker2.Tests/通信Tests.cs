@@ -245,6 +245,35 @@ namespace BookChecker2.Tests
             Assert.Equal(名前順(サーバのファイル(0)), 取得記録(mem));
         }
 
+        [Fact]
+        public void 取得の途中で失敗すると知らせてファイルは元のまま()
+        {
+            // 代替サーバの写しを作り、書籍の最新の月ファイルに項目の足りない行を足す
+            string dir;
+            メモリ mem = 試験用.Makeメモリ(out dir);
+            string stubs = Path.Combine(dir, "stubs");
+            string book = Path.Combine(stubs, "booksite", "SellList", "book");
+            Directory.CreateDirectory(book);
+            File.Copy(Stub("server.py"), Path.Combine(stubs, "server.py"));
+            foreach (string f in Directory.GetFiles(Stub("booksite", "SellList", "book")))
+            {
+                File.Copy(f, Path.Combine(book, Path.GetFileName(f)));
+            }
+            File.AppendAllText(Path.Combine(book, "book202701.txt"), "壊れた行,シリーズ,著者\n");
+            new DataLoadSave().WriteDlList(mem, new ダウンロード());
+            SortedDictionary<string, string> before = 全ファイル(mem);
+            設定 opt = 試験用.Make設定();
+            opt.タブ[0].文庫タブ表示 = false;
+            opt.タブ[0].コミックタブ表示 = false;
+            using (new 代替サーバ(stubs))
+            using (MessageBoxを閉じる係 closer = 試験用.MessageBoxを閉じる())
+            {
+                閉じるまで表示(取得ダイアログ(mem, opt));
+                Assert.Equal(1, closer.Count);
+            }
+            Assert.Equal(before, 全ファイル(mem));
+        }
+
         [Theory]
         [InlineData(false)]     // 表示されてすぐ(取得を始める前)
         [InlineData(true)]      // 最初の進捗(バックアップの後、取得の途中)
@@ -347,11 +376,12 @@ namespace BookChecker2.Tests
         }
 
         /// <summary>
-        /// 表で選んだ行を登録し、終わりのメッセージボックスを閉じて、ダイアログを閉じる。
+        /// 表で選んだ行を登録し、終わりのメッセージボックスを閉じて、ダイアログを閉じる。閉じたメッセージボックスの見出しを返す。
         /// 試験用.MessageBoxを閉じる は Idle の処理を外さないので、後の試験の数え方を狂わせないよう、ここで外せる形で閉じる
         /// </summary>
-        private static void 選んで登録(DlgGetOwnData dlg, Func<DataGridViewRow, bool> choose)
+        private static string 選んで登録(DlgGetOwnData dlg, Func<DataGridViewRow, bool> choose)
         {
+            string caption = null;
             DataGridView grid = 試験用.Get<DataGridView>(dlg, "dataGridViewBooks");
             grid.ClearSelection();
             foreach (DataGridViewRow r in grid.Rows)
@@ -361,7 +391,11 @@ namespace BookChecker2.Tests
             EventHandler closer = delegate
             {
                 Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox") && f.Visible);
-                box?.Close();
+                if (box != null)
+                {
+                    caption = box.Text;
+                    box.Close();
+                }
             };
             Application.Idle += closer;
             try
@@ -375,6 +409,7 @@ namespace BookChecker2.Tests
                 Application.Idle -= closer;
             }
             dlg.Close();
+            return caption;
         }
 
         [Fact]
@@ -408,6 +443,21 @@ namespace BookChecker2.Tests
             Assert.False(File.Exists(Path.Combine(mem.フォルダ[0].書籍, "OwnList.xml")));
             Assert.Equal(new[] { "山田太郎" }, fa.旗一覧.Rows.Cast<旗.旗一覧Row>().Select(r => r.名称));
             Assert.Equal(0, ft.旗一覧.Count);
+        }
+
+        [Fact]
+        public void 所有本登録で所有一覧を保存できなければエラーを知らせる()
+        {
+            string dir;
+            メモリ mem = 試験用.Makeメモリ(out dir);
+            本一覧[] own = { new 本一覧(), new 本一覧(), new 本一覧() };
+            // 所有一覧のファイル名がフォルダで、書き込めない
+            Directory.CreateDirectory(Path.Combine(mem.フォルダ[0].文庫, "OwnList.xml"));
+            using (new 代替サーバ())
+            {
+                DlgGetOwnData dlg = 所有本登録で検索(1, own, mem, 試験用.Make設定(), new 旗(), new 旗(), "山田太郎");
+                Assert.Equal("エラー", 選んで登録(dlg, r => true));
+            }
         }
 
         [Fact]
@@ -453,6 +503,27 @@ namespace BookChecker2.Tests
             Assert.Equal("×", result["幻の本"]);
             Assert.Equal("？", result["番号のない本"]);
             Assert.True(試験用.Get<Button>(dlg, "buttonClose").Enabled);
+
+            // 中断の後、確認が終わる前にもう一度押しても新しい確認は始めない
+            using (new 代替サーバ())
+            {
+                試験用.Call(dlg, "buttonCheck_Click");
+                試験用.Call(dlg, "buttonCheck_Click");
+                試験用.Call(dlg, "buttonCheck_Click");
+                待つ(() => 試験用.Get<Button>(dlg, "buttonClose").Enabled, "発売確認の中断");
+            }
+
+            // 購入は本ごとにその本の ISBN で本屋クラブのページを開く(ISBN のない本は、先に開いた本の ISBN でなく空で)
+            string log = 試験用.ブラウザを設定(試験用.Get<設定>(dlg, "option"));
+            grid.ClearSelection();
+            grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[3].Value.ToString() == "番号のない本").Selected = true;
+            grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[3].Value.ToString() == "雨の日の図書館").Selected = true;
+            using (new 代替サーバ())
+            {
+                試験用.Call(dlg, "buttonBuy_Click");
+            }
+            string[] kw = File.ReadAllLines(log).Select(u => u.Substring(u.IndexOf("kw=") + 3, u.IndexOf("&type") - u.IndexOf("kw=") - 3)).ToArray();
+            Assert.Equal(new[] { "", "978-4-8123-1074-8" }, kw.OrderBy(s => s, StringComparer.Ordinal));
             dlg.Close();
         }
     }
