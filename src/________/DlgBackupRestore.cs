@@ -99,7 +99,6 @@ namespace BookChecker2.ファイルメニュー
             {
                 textBoxSaveDir.Text = dialog.SelectedPath.ToString();
             }
-            dialog.Dispose();
         }
 
         /// <summary>

@@ -232,18 +232,19 @@ namespace BookChecker2.ファイルメニュー
 
 				direxe = string.Format ( "購入予定タイトル({0:0000}/{1:00}/{2:00})", DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day );
 				if ( body.Count > 1 ) direxe = direxe + string.Format ( " No.{0}", i + 1 );
-				if ( checkBoxMailEmpty.Checked )
-				{
-					mailto = string.Format ( "mailto:{0}?subject={1}", textBoxMail.Text, direxe );
-				}
-				else
-				{
-					// The body is URL-encoded, so "&", "#" or "?" in a title does not cut it short.
-					mailto = string.Format ( "mailto:{0}?subject={1}&body={2}", textBoxMail.Text, direxe, Uri.EscapeDataString ( body [ i ].Replace ( "%0D%0A", "\r\n" ) ) );
-				}
-
 				try 
 				{
+					if ( checkBoxMailEmpty.Checked )
+					{
+						mailto = string.Format ( "mailto:{0}?subject={1}", textBoxMail.Text, direxe );
+					}
+					else
+					{
+						// The body is URL-encoded, so "&", "#" or "?" in a title does not cut it
+						// short; a body too long to encode is refused like one too long to start.
+						mailto = string.Format ( "mailto:{0}?subject={1}&body={2}", textBoxMail.Text, direxe, Uri.EscapeDataString ( body [ i ].Replace ( "%0D%0A", "\r\n" ) ) );
+					}
+
 					System.Diagnostics.Process.Start ( mailto );
 					// With an empty body every part would open the same draft, so only one draft
 					// is opened.
