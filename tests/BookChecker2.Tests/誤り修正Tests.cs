@@ -48,8 +48,7 @@ namespace BookChecker2.Tests
             dlg.SetData(opt);
             dlg.Show();
             DataGridView shop = 試験用.Get<DataGridView>(dlg, "dataGridViewShop");
-            typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(shop, new object[] { new DataGridViewCellMouseEventArgs(0, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)) });
+            試験用.Call(shop, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(0, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
             Assert.Equal("本屋クラブ", shop[1, 0].Value);
             試験用.Call(dlg, "buttonOK_Click");
 
