@@ -114,12 +114,12 @@ namespace General
         /// 文字列を 3 つの区切り文字列のいずれかで分割する
         /// </summary>
         /// <param name="s">分割する文字列</param>
-        /// <param name="a">区切り文字列1</param>
-        /// <param name="b">区切り文字列2</param>
-        /// <param name="c">区切り文字列3</param>
+        /// <param name="sep1">区切り文字列1</param>
+        /// <param name="sep2">区切り文字列2</param>
+        /// <param name="sep3">区切り文字列3</param>
         /// <param name="option">空の要素を残すかどうか</param>
         /// <returns>分割した文字列の配列</returns>
-        public string[] DivideStringBySplit(string s, string a, string b, string c, StringSplitOptions option)
+        public string[] DivideStringBySplit(string s, string sep1, string sep2, string sep3, StringSplitOptions option)
         {
             System.Collections.Generic.List<string> seps = new System.Collections.Generic.List<string>();
 
@@ -129,7 +129,7 @@ namespace General
             }
 
             // 空の区切りと重複を除いた区切りの一覧を作る
-            foreach (string sep in new string[] { a, b, c })
+            foreach (string sep in new string[] { sep1, sep2, sep3 })
             {
                 if (!string.IsNullOrEmpty(sep) && !seps.Contains(sep))
                 {

@@ -200,20 +200,13 @@ namespace BookChecker2.オプションメニュー
             }
 
             // [色合い] データセット
-            Color C1 = Color.FromArgb(opt.表色[0].ARGB);
-            buttonColorFontNotSelectedCell.BackColor = C1;
-            Color C2 = Color.FromArgb(opt.表色[1].ARGB);
-            buttonColorFontSelectedCell.BackColor = C2;
-            Color C3 = Color.FromArgb(opt.表色[2].ARGB);
-            buttonColorNotSelectedCell.BackColor = C3;
-            Color C4 = Color.FromArgb(opt.表色[3].ARGB);
-            buttonColorSelectedCell.BackColor = C4;
-            Color C5 = Color.FromArgb(opt.表色[4].ARGB);
-            buttonColorGrid.BackColor = C5;
-            Color C6 = Color.FromArgb(opt.表色[5].ARGB);
-            buttonColorBack.BackColor = C6;
-            Color C7 = Color.FromArgb(opt.表色[6].ARGB);
-            buttonColorAlreadyOrder.BackColor = C7;
+            buttonColorFontNotSelectedCell.BackColor = Color.FromArgb(opt.表色[0].ARGB);
+            buttonColorFontSelectedCell.BackColor = Color.FromArgb(opt.表色[1].ARGB);
+            buttonColorNotSelectedCell.BackColor = Color.FromArgb(opt.表色[2].ARGB);
+            buttonColorSelectedCell.BackColor = Color.FromArgb(opt.表色[3].ARGB);
+            buttonColorGrid.BackColor = Color.FromArgb(opt.表色[4].ARGB);
+            buttonColorBack.BackColor = Color.FromArgb(opt.表色[5].ARGB);
+            buttonColorAlreadyOrder.BackColor = Color.FromArgb(opt.表色[6].ARGB);
 
             // [表ソート] データセット
             checkBoxSortSellList.Checked = opt.オプション設定[0].発売一覧ソート;
@@ -377,7 +370,7 @@ namespace BookChecker2.オプションメニュー
         }
 
         // [立ち上げに未購入本を表示する] チェックボックス：クリックイベント
-        private void checkBoxExcuteView_CheckedChanged(object nder, EventArgs e)
+        private void checkBoxExcuteView_CheckedChanged(object sender, EventArgs e)
         {
             EnableChange();
         }
@@ -461,84 +454,70 @@ namespace BookChecker2.オプションメニュー
         {
             // Each colour button's BackColor is the working value for that colour, and it is saved
             // only when the main dialog's OK is pressed.
-            Color CurrentColor = buttonColorFontNotSelectedCell.BackColor;
-            colorDialog.Color = CurrentColor;
+            colorDialog.Color = buttonColorFontNotSelectedCell.BackColor;
             if ( colorDialog.ShowDialog() == DialogResult.OK )
             {
-                Color NewColor = colorDialog.Color;
-                buttonColorFontNotSelectedCell.BackColor = NewColor;
+                buttonColorFontNotSelectedCell.BackColor = colorDialog.Color;
             }
         }
 
         // [セルのフォント（選択）] ボタン：クリックイベント
         private void buttonColorFontSelectedCell_Click(object sender, EventArgs e)
         {
-            Color CurrentColor = buttonColorFontSelectedCell.BackColor;
-            colorDialog.Color = CurrentColor;
+            colorDialog.Color = buttonColorFontSelectedCell.BackColor;
             if ( colorDialog.ShowDialog() == DialogResult.OK )
             {
-                Color NewColor = colorDialog.Color;
-                buttonColorFontSelectedCell.BackColor = NewColor;
+                buttonColorFontSelectedCell.BackColor = colorDialog.Color;
             }
         }
 
         // [セル（未選択）] ボタン：クリックイベント
         private void buttonColorNotSelectedCell_Click(object sender, EventArgs e)
         {
-            Color CurrentColor = buttonColorNotSelectedCell.BackColor;
-            colorDialog.Color = CurrentColor;
+            colorDialog.Color = buttonColorNotSelectedCell.BackColor;
             if ( colorDialog.ShowDialog() == DialogResult.OK )
             {
-                Color NewColor = colorDialog.Color;
-                buttonColorNotSelectedCell.BackColor = NewColor;
+                buttonColorNotSelectedCell.BackColor = colorDialog.Color;
             }
         }
 
         // [セル（選択）] ボタン：クリックイベント
         private void buttonColorSelectedCell_Click(object sender, EventArgs e)
         {
-            Color CurrentColor = buttonColorSelectedCell.BackColor;
-            colorDialog.Color = CurrentColor;
+            colorDialog.Color = buttonColorSelectedCell.BackColor;
             if ( colorDialog.ShowDialog() == DialogResult.OK )
             {
-                Color NewColor = colorDialog.Color;
-                buttonColorSelectedCell.BackColor = NewColor;
+                buttonColorSelectedCell.BackColor = colorDialog.Color;
             }
         }
 
         // [セル（注文済）] ボタン：クリックイベント
         private void buttonColorAlreadyOrder_Click(object sender, EventArgs e)
         {
-            Color CurrentColor = buttonColorAlreadyOrder.BackColor;
-            colorDialog.Color = CurrentColor;
+            colorDialog.Color = buttonColorAlreadyOrder.BackColor;
             if ( colorDialog.ShowDialog() == DialogResult.OK )
             {
-                Color NewColor = colorDialog.Color;
-                buttonColorAlreadyOrder.BackColor = NewColor;
+                buttonColorAlreadyOrder.BackColor = colorDialog.Color;
             }
         }
 
         // [罫線] ボタン：クリックイベント
         private void buttonColorGrid_Click(object sender, EventArgs e)
         {
-            Color CurrentColor = buttonColorGrid.BackColor;
-            colorDialog.Color = CurrentColor;
+            colorDialog.Color = buttonColorGrid.BackColor;
             if ( colorDialog.ShowDialog() == DialogResult.OK )
             {
-                Color NewColor = colorDialog.Color;
-                buttonColorGrid.BackColor = NewColor;
+                buttonColorGrid.BackColor = colorDialog.Color;
             }
         }
 
         // [背景] ボタン：クリックイベント
         private void buttonColorBack_Click(object sender, EventArgs e)
         {
-            Color CurrentColor = buttonColorBack.BackColor;
-            colorDialog.Color = CurrentColor;
+            colorDialog.Color = buttonColorBack.BackColor;
             if ( colorDialog.ShowDialog() == DialogResult.OK )
             {
-                Color NewColor = colorDialog.Color;
-                buttonColorBack.BackColor = NewColor;
+                buttonColorBack.BackColor = colorDialog.Color;
             }
         }
 
@@ -547,20 +526,13 @@ namespace BookChecker2.オプションメニュー
         {
             // The standard colours follow the system theme at the moment of the click. They are
             // saved only on OK, as with manual changes.
-            Color C8 = SystemColors.ControlText;
-            buttonColorFontNotSelectedCell.BackColor = C8;
-            Color C9 = SystemColors.HighlightText;
-            buttonColorFontSelectedCell.BackColor = C9;
-            Color C10 = SystemColors.Window;
-            buttonColorNotSelectedCell.BackColor = C10;
-            Color C11 = SystemColors.Highlight;
-            buttonColorSelectedCell.BackColor = C11;
-            Color C12 = SystemColors.Info;
-            buttonColorAlreadyOrder.BackColor = C12;
-            Color C13 = SystemColors.ControlDark;
-            buttonColorGrid.BackColor = C13;
-            Color C14 = SystemColors.AppWorkspace;
-            buttonColorBack.BackColor = C14;
+            buttonColorFontNotSelectedCell.BackColor = SystemColors.ControlText;
+            buttonColorFontSelectedCell.BackColor = SystemColors.HighlightText;
+            buttonColorNotSelectedCell.BackColor = SystemColors.Window;
+            buttonColorSelectedCell.BackColor = SystemColors.Highlight;
+            buttonColorAlreadyOrder.BackColor = SystemColors.Info;
+            buttonColorGrid.BackColor = SystemColors.ControlDark;
+            buttonColorBack.BackColor = SystemColors.AppWorkspace;
         }
 
         // [追加] ボタン：クリックイベント

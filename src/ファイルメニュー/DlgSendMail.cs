@@ -219,7 +219,7 @@ namespace BookChecker2.ファイルメニュー
 
 		private void ExecuteMailer ( List<string> body )
 		{
-			string direxe, mailto;
+			string subject, mailto;
 			Exception err = null;
 
 			if ( checkBoxExeMailSoft.Checked == false ) return;
@@ -230,19 +230,19 @@ namespace BookChecker2.ファイルメニュー
 				// below that limit.
 				if ( i >= strop.GetString2Int32 ( textBoxMaxExe.Text ) ) break;
 
-				direxe = string.Format ( "購入予定タイトル({0:0000}/{1:00}/{2:00})", DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day );
-				if ( body.Count > 1 ) direxe = direxe + string.Format ( " No.{0}", i + 1 );
+				subject = string.Format ( "購入予定タイトル({0:0000}/{1:00}/{2:00})", DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day );
+				if ( body.Count > 1 ) subject = subject + string.Format ( " No.{0}", i + 1 );
 				try 
 				{
 					if ( checkBoxMailEmpty.Checked )
 					{
-						mailto = string.Format ( "mailto:{0}?subject={1}", textBoxMail.Text, direxe );
+						mailto = string.Format ( "mailto:{0}?subject={1}", textBoxMail.Text, subject );
 					}
 					else
 					{
 						// The body is URL-encoded, so "&", "#" or "?" in a title does not cut it
 						// short; a body too long to encode is refused like one too long to start.
-						mailto = string.Format ( "mailto:{0}?subject={1}&body={2}", textBoxMail.Text, direxe, Uri.EscapeDataString ( body [ i ].Replace ( "%0D%0A", "\r\n" ) ) );
+						mailto = string.Format ( "mailto:{0}?subject={1}&body={2}", textBoxMail.Text, subject, Uri.EscapeDataString ( body [ i ].Replace ( "%0D%0A", "\r\n" ) ) );
 					}
 
 					System.Diagnostics.Process.Start ( mailto );
@@ -343,8 +343,7 @@ namespace BookChecker2.ファイルメニュー
 			string buf = null;
 
 			// oldselldate is a field, reset only when a new part starts, so a date heading is written
-			// only when it differs from the previous entry, even across OK presses while the dialog
-			// is open.
+			// only when it differs from the previous entry.
 			// Sorting by date first groups entries under one heading each.
 			if ( selldate != oldselldate )
 			{

@@ -120,7 +120,6 @@ namespace BookChecker2.更新メニュー
 
         private void backgroundWorker_AddItem_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            string str = null;
             // Passing false turns the controls back on after the add finishes.
             this.CtrlEnableAdding(false);
             if (e.Error != null)
@@ -128,14 +127,13 @@ namespace BookChecker2.更新メニュー
                 MessageBox.Show(e.Error.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            str = string.Format("{0} 件 のデータを登録しました。", this.Num);
-            MessageBox.Show(str);
+            MessageBox.Show(string.Format("{0} 件 のデータを登録しました。", this.Num));
         }
 
         private void backgroundWorker_DoSearch_DoWork(object sender, DoWorkEventArgs e)
         {
-            int num3;
-            int num;
+            int page;
+            int pageCount;
             int keyCategory = 0;
             BackgroundWorker worker = null;
             worker = (BackgroundWorker)sender;
@@ -161,18 +159,18 @@ namespace BookChecker2.更新メニュー
             // Page count is the candidate count divided by 10, rounded up, so 25 candidates give 3
             // pages and 30 give 3. With zero candidates the loop never runs and no progress is
             // reported.
-            num = this.Num / 10;
-            if ((num * 10) != this.Num)
+            pageCount = this.Num / 10;
+            if ((pageCount * 10) != this.Num)
             {
-                num++;
+                pageCount++;
             }
-            num3 = 1;
-            while (num3 <= num)
+            page = 1;
+            while (page <= pageCount)
             {
                 // Progress is reported before each page is fetched, so page 1 of 3 shows 33 and
                 // the last page shows 100 while that page is still loading.
-                worker.ReportProgress((num3 * 100) / num);
-                this.ahc.GetListCandidate(num3, 10);
+                worker.ReportProgress((page * 100) / pageCount);
+                this.ahc.GetListCandidate(page, 10);
                 // Cancel is checked only after a page has been fetched, so a stop request takes
                 // effect at the next page boundary and the page in progress is still added to the
                 // list.
@@ -183,7 +181,7 @@ namespace BookChecker2.更新メニュー
                     worker.ReportProgress(0);
                     break;
                 }
-                num3++;
+                page++;
             }
         }
 

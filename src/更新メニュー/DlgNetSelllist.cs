@@ -196,7 +196,7 @@ namespace BookChecker2.更新メニュー
         private void GetSelllist(System.ComponentModel.BackgroundWorker worker)
         {
             int i, j;
-            string flag = null;
+            string status = null;
             // The categories are 0 for books, 1 for paperbacks and 2 for comics. Categories whose
             // tab is hidden are skipped entirely.
             for (i = 0; i < 3; i++)
@@ -204,15 +204,15 @@ namespace BookChecker2.更新メニュー
                 if (bcxope.IsTabVisible(0, i, opt) == false) continue;
                 if (i == 0)
                 {
-                    flag = "書籍発売一覧　更新中";
+                    status = "書籍発売一覧　更新中";
                 }
                 else if (i == 1)
                 {
-                    flag = "文庫発売一覧　更新中";
+                    status = "文庫発売一覧　更新中";
                 }
                 else if (i == 2)
                 {
-                    flag = "コミック発売一覧　更新中";
+                    status = "コミック発売一覧　更新中";
                 }
                 // Each category owns a third of the bar. This marks the start of its third: for
                 // i = 1 it reports 33.
@@ -227,7 +227,7 @@ namespace BookChecker2.更新メニュー
                     // example, i = 1, j = 1 of 4 gives 2*100/4/3 + 33 = 16 + 33 = 49. Integer
                     // division keeps it between 0 and 100.
                     worker.ReportProgress((j + 1)*100/TxtFiles.Count/3 + i*100/3);
-                    Msg = string.Format("{0}({1}/{2})…", flag, j + 1,
+                    Msg = string.Format("{0}({1}/{2})…", status, j + 1,
                                         TxtFiles.Count);
                     sellinfo = GetSellInfo(TxtFiles[j]);
                     if (bCancel) return;
@@ -246,25 +246,25 @@ namespace BookChecker2.更新メニュー
         private bool UpdateXML(string[] lines, int category)
         {
             string[] divide = null;
-            string fname, fnametemp = null;
+            string series, fnametemp = null;
             int i;
             var booklist1 = new 本一覧();
             var booklist2 = new 本一覧();
             発売月一覧 selldatelist = null;
             string pname = null;
-            bool isChecked;
-            bool isAddition;
-            bool isDivision;
-            bool isModification;
-            int startdate = 0;
+            bool isAdult;
+            bool isFictitious;
+            bool isFinal;
+            bool isBook;
+            int volume = 0;
             string title = null;
-            string author = null;
-            string era = null;
-            string ercode = null;
-            string grcode = null;
-            string grorder = null;
-            string publisher = null;
-            string cdcode = null;
+            string author1 = null;
+            string author3 = null;
+            string author4 = null;
+            string publisher1 = null;
+            string publisher2 = null;
+            string author2 = null;
+            string isbn = null;
             string sellingdate = null;
             selldatelist = new 発売月一覧();
             booklist1 = new 本一覧();
@@ -275,59 +275,59 @@ namespace BookChecker2.更新メニュー
             {
                 divide = strop.DivideString(lines[i], ",", StringSplitOptions.None);
                 title = divide[0];
-                fname = divide[1];
-                author = divide[2];
-                publisher = divide[3];
-                era = divide[4];
-                ercode = divide[5];
-                startdate = strop.GetString2Int32(divide[6]);
-                grcode = divide[7];
-                grorder = divide[8];
-                cdcode = divide[9];
+                series = divide[1];
+                author1 = divide[2];
+                author2 = divide[3];
+                author3 = divide[4];
+                author4 = divide[5];
+                volume = strop.GetString2Int32(divide[6]);
+                publisher1 = divide[7];
+                publisher2 = divide[8];
+                isbn = divide[9];
                 int season = strop.GetString2Int32(divide[10]);
                 int month = strop.GetString2Int32(divide[11]);
                 int day = strop.GetString2Int32(divide[12]);
-                int indexno = strop.GetString2Int32(divide[13]);
-                int number = strop.GetString2Int32(divide[14]);
+                int year = strop.GetString2Int32(divide[13]);
+                int price = strop.GetString2Int32(divide[14]);
                 sellingdate = bcxope.GetSellDateStringwithSeason(
-                    season, month, day, indexno);
+                    season, month, day, year);
                 int answer = strop.GetString2Int32(divide[15]);
                 // Fields 15 to 18 are flags. Only the value 1 counts as true; any other number, or
                 // unparsable text, becomes false.
                 if (answer == 1)
                 {
-                    isChecked = true;
+                    isAdult = true;
                 }
                 else
                 {
-                    isChecked = false;
+                    isAdult = false;
                 }
                 answer = strop.GetString2Int32(divide[16]);
                 if (answer == 1)
                 {
-                    isAddition = true;
+                    isFictitious = true;
                 }
                 else
                 {
-                    isAddition = false;
+                    isFictitious = false;
                 }
                 answer = strop.GetString2Int32(divide[17]);
                 if (answer == 1)
                 {
-                    isDivision = true;
+                    isFinal = true;
                 }
                 else
                 {
-                    isDivision = false;
+                    isFinal = false;
                 }
                 answer = strop.GetString2Int32(divide[18]);
                 if (answer == 1)
                 {
-                    isModification = true;
+                    isBook = true;
                 }
                 else
                 {
-                    isModification = false;
+                    isBook = false;
                 }
                 // Rows are first gathered in booklist1, so each target file is read and written
                 // once per run of consecutive rows with the same month, not once per row.
@@ -335,12 +335,12 @@ namespace BookChecker2.更新メニュー
                                           0, title, bcxope.
                                                         GetTitleSortingName(
                                                             title),
-                                          fname, startdate, author,
-                                          publisher, era,
-                                          ercode, grcode, grorder, number,
+                                          series, volume, author1,
+                                          author2, author3,
+                                          author4, publisher1, publisher2, price,
                                           sellingdate, "",
-                                          "", cdcode, isAddition,
-                                          isChecked, isDivision, isModification,
+                                          "", isbn, isFictitious,
+                                          isAdult, isFinal, isBook,
                                           false, -1, -1, "", timenow, 0);
                 if (bCancel)
                 {

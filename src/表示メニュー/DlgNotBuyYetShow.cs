@@ -19,7 +19,7 @@ namespace BookChecker2.表示メニュー
 		/// </summary>
 		public DlgNotBuyYetShow()
 		{
-			bool flag = false;
+			bool initialized = false;
 			try
 			{
 				this.InitializeComponent();
@@ -33,11 +33,11 @@ namespace BookChecker2.表示メニュー
 				this.ResultString = new List<string>();
 				this.TotalPrice = 0;
 				this.FlagUpdateList = false;
-				flag = true;
+				initialized = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!initialized)
 				{
 					base.Dispose(true);
 				}
@@ -84,13 +84,12 @@ namespace BookChecker2.表示メニュー
 			DateTime now = DateTime.Now;
 			DateTime dateTime = DateTime.Now;
 			dateTime = DateTime.Now;
-			DateTime dt = new DateTime(dateTime.Year, now.Month, dateTime.Day, 0, 0, 0);
-			this.option.オプション設定[0].前回表示 = dt;
+			this.option.オプション設定[0].前回表示 = new DateTime(dateTime.Year, now.Month, dateTime.Day, 0, 0, 0);
 		}
 
 		private void DlgNotBuyYetShow_Load(object sender, EventArgs e)
 		{
-			string text = null;
+			string shopName = null;
 			// Makes sure row 0 of 未購入本表示 exists, because both this method and FormClosing read and
 			// write 購入ショップ on row 0 without checking.
 			if (this.option.未購入本表示.Count < 1)
@@ -102,12 +101,12 @@ namespace BookChecker2.表示メニュー
 			// number of names added here.
 			for (int i = 0; i < 1000; i++)
 			{
-				text = this.af.GetName_Site(i);
-				if (string.IsNullOrEmpty(text))
+				shopName = this.af.GetName_Site(i);
+				if (string.IsNullOrEmpty(shopName))
 				{
 					break;
 				}
-				this.comboBoxShop.Items.Add(text);
+				this.comboBoxShop.Items.Add(shopName);
 			}
 			this.comboBoxShop.SelectedIndex = this.option.未購入本表示[0].購入ショップ;
 			this.GetSellListNotBuy();
@@ -342,18 +341,18 @@ namespace BookChecker2.表示メニュー
 
 		private int GetSellListNotBuy()
 		{
-			本一覧 本一覧 = null;
-			本一覧 = new 本一覧();
+			本一覧 selllist = null;
+			selllist = new 本一覧();
 			// Loads the sell list of each of the three tabs that IsTabVisible reports as shown,
 			// all into one combined list.
 			for (int i = 0; i < 3; i++)
 			{
 				if (this.bcxo.IsTabVisible(0, i, this.option))
 				{
-					this.dls.ReadSellListAll(this.memory, 本一覧, i);
+					this.dls.ReadSellListAll(this.memory, selllist, i);
 				}
 			}
-			this.gope.Update未購入本表示(this.dataGridViewNotBuy, 本一覧, this.option, this.FlagAuthor, this.FlagTitle, this.OwnListBook, this.OwnListPaperback, this.OwnListComic);
+			this.gope.Update未購入本表示(this.dataGridViewNotBuy, selllist, this.option, this.FlagAuthor, this.FlagTitle, this.OwnListBook, this.OwnListPaperback, this.OwnListComic);
 			// Column 15 is 価格, so TotalPrice is the sum of the listed prices.
 			this.TotalPrice = this.gope.Get合計金額(this.dataGridViewNotBuy, 15);
 			return this.dataGridViewNotBuy.RowCount;
