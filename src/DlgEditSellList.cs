@@ -727,7 +727,7 @@ namespace BookChecker2
 				{
 					// Only whether GetString2Date throws matters; the parsed date itself is
 					// discarded and the text is saved as typed.
-					System.DateTime datetemp = strop.GetString2Date(textBoxDate.Text);
+					strop.GetString2Date(textBoxDate.Text);
 				}
 				catch //例外が発生した場合
 				{

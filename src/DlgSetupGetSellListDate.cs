@@ -114,8 +114,7 @@ namespace BookChecker2
             {//年月指定時
                 // Both combo boxes are drop-down lists filled with numeric text, so int.Parse gets
                 // digits. The month can still be earlier than the stated February 2003 range.
-                DateTime newDate = new DateTime(int.Parse(comboBoxYear.Text), int.Parse(comboBoxMonth.Text), 1);
-                usemonth = newDate;
+                usemonth = new DateTime(int.Parse(comboBoxYear.Text), int.Parse(comboBoxMonth.Text), 1);
             }
 
             /* 読み込み */
@@ -161,8 +160,7 @@ namespace BookChecker2
             buf = buf.Replace("/SellList/book/book", "");
             buf = buf.Replace("/SellList/paperback/paperback", "");
             buf = buf.Replace("/SellList/comic/comic", "");
-            DateTime usemonthbuf = new DateTime(int.Parse(buf.Substring(0, 4)), int.Parse(buf.Substring(4, 2)), 1);
-            ret = usemonthbuf;
+            ret = new DateTime(int.Parse(buf.Substring(0, 4)), int.Parse(buf.Substring(4, 2)), 1);
             return ret;
 
         }

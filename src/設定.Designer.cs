@@ -4,7 +4,7 @@ namespace BookChecker2 {
     
     
     // 設定：プログラムの各種設定を保持する型付きデータセット。
-    // 行クラスの一部は __.cs と myTypes.Designer.cs にある。
+    // 行クラスの一部は 設定.画面Rows.Designer.cs と 設定.ダイアログRows.Designer.cs にある。
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
@@ -2035,7 +2035,7 @@ namespace BookChecker2 {
             }
         }
         
-        // 読込時の並べ替えキー (0 行目が最優先)
+        // 読込時の並べ替えキー (0 行目から順に適用するので、最後の行が最優先)
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
