@@ -21,8 +21,6 @@ namespace BookChecker2 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool ツールバーフラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.table表示メニュー.ツールバーフラグColumn]));
@@ -31,8 +29,6 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'表示メニュー\' にある列 \'ツールバーフラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.table表示メニュー.ツールバーフラグColumn] = value;
                 }
@@ -40,8 +36,6 @@ namespace BookChecker2 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool 書籍フラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.table表示メニュー.書籍フラグColumn]));
@@ -50,8 +44,6 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'表示メニュー\' にある列 \'書籍フラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.table表示メニュー.書籍フラグColumn] = value;
                 }
@@ -59,8 +51,6 @@ namespace BookChecker2 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool 文庫フラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.table表示メニュー.文庫フラグColumn]));
@@ -69,8 +59,6 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'表示メニュー\' にある列 \'文庫フラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.table表示メニュー.文庫フラグColumn] = value;
                 }
@@ -78,8 +66,6 @@ namespace BookChecker2 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool コミックフラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.table表示メニュー.コミックフラグColumn]));
@@ -88,8 +74,6 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'表示メニュー\' にある列 \'コミックフラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.table表示メニュー.コミックフラグColumn] = value;
                 }
@@ -97,8 +81,6 @@ namespace BookChecker2 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool ステータスバーフラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.table表示メニュー.ステータスバーフラグColumn]));
@@ -107,15 +89,12 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'表示メニュー\' にある列 \'ステータスバーフラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.table表示メニュー.ステータスバーフラグColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool IsツールバーフラグNull() {
                 return this.IsNull(this.table表示メニュー.ツールバーフラグColumn);
             }
@@ -126,7 +105,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool Is書籍フラグNull() {
                 return this.IsNull(this.table表示メニュー.書籍フラグColumn);
             }
@@ -137,7 +115,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool Is文庫フラグNull() {
                 return this.IsNull(this.table表示メニュー.文庫フラグColumn);
             }
@@ -148,7 +125,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool IsコミックフラグNull() {
                 return this.IsNull(this.table表示メニュー.コミックフラグColumn);
             }
@@ -159,7 +135,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool IsステータスバーフラグNull() {
                 return this.IsNull(this.table表示メニュー.ステータスバーフラグColumn);
             }
@@ -178,8 +153,6 @@ namespace BookChecker2 {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool 著者名2フラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.table貼付項目の選択.著者名2フラグColumn]));
@@ -188,8 +161,6 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'貼付項目の選択\' にある列 \'著者名2フラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.table貼付項目の選択.著者名2フラグColumn] = value;
                 }
@@ -197,8 +168,6 @@ namespace BookChecker2 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool 著者名3フラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.table貼付項目の選択.著者名3フラグColumn]));
@@ -207,8 +176,6 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'貼付項目の選択\' にある列 \'著者名3フラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.table貼付項目の選択.著者名3フラグColumn] = value;
                 }
@@ -216,8 +183,6 @@ namespace BookChecker2 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool 著者名4フラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.table貼付項目の選択.著者名4フラグColumn]));
@@ -226,8 +191,6 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'貼付項目の選択\' にある列 \'著者名4フラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.table貼付項目の選択.著者名4フラグColumn] = value;
                 }
@@ -235,8 +198,6 @@ namespace BookChecker2 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool 出版社1フラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.table貼付項目の選択.出版社1フラグColumn]));
@@ -245,8 +206,6 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'貼付項目の選択\' にある列 \'出版社1フラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.table貼付項目の選択.出版社1フラグColumn] = value;
                 }
@@ -254,8 +213,6 @@ namespace BookChecker2 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool 出版社2フラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.table貼付項目の選択.出版社2フラグColumn]));
@@ -264,8 +221,6 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'貼付項目の選択\' にある列 \'出版社2フラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.table貼付項目の選択.出版社2フラグColumn] = value;
                 }
@@ -273,8 +228,6 @@ namespace BookChecker2 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool 価格フラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.table貼付項目の選択.価格フラグColumn]));
@@ -283,8 +236,6 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'貼付項目の選択\' にある列 \'価格フラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.table貼付項目の選択.価格フラグColumn] = value;
                 }
@@ -292,8 +243,6 @@ namespace BookChecker2 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool 発売日フラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.table貼付項目の選択.発売日フラグColumn]));
@@ -302,8 +251,6 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'貼付項目の選択\' にある列 \'発売日フラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.table貼付項目の選択.発売日フラグColumn] = value;
                 }
@@ -311,8 +258,6 @@ namespace BookChecker2 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool 備考フラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.table貼付項目の選択.備考フラグColumn]));
@@ -321,15 +266,12 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'貼付項目の選択\' にある列 \'備考フラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.table貼付項目の選択.備考フラグColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool IsタイトルフラグNull() {
                 return this.IsNull(this.table貼付項目の選択.タイトルフラグColumn);
             }
@@ -340,7 +282,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool Is巻数フラグNull() {
                 return this.IsNull(this.table貼付項目の選択.巻数フラグColumn);
             }
@@ -351,7 +292,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool Is著者名1フラグNull() {
                 return this.IsNull(this.table貼付項目の選択.著者名1フラグColumn);
             }
@@ -362,7 +302,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool Is著者名2フラグNull() {
                 return this.IsNull(this.table貼付項目の選択.著者名2フラグColumn);
             }
@@ -373,7 +312,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool Is著者名3フラグNull() {
                 return this.IsNull(this.table貼付項目の選択.著者名3フラグColumn);
             }
@@ -384,7 +322,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool Is著者名4フラグNull() {
                 return this.IsNull(this.table貼付項目の選択.著者名4フラグColumn);
             }
@@ -395,7 +332,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool Is出版社1フラグNull() {
                 return this.IsNull(this.table貼付項目の選択.出版社1フラグColumn);
             }
@@ -406,7 +342,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool Is出版社2フラグNull() {
                 return this.IsNull(this.table貼付項目の選択.出版社2フラグColumn);
             }
@@ -417,7 +352,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool Is価格フラグNull() {
                 return this.IsNull(this.table貼付項目の選択.価格フラグColumn);
             }
@@ -428,7 +362,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool Is発売日フラグNull() {
                 return this.IsNull(this.table貼付項目の選択.発売日フラグColumn);
             }
@@ -439,7 +372,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool Is備考フラグNull() {
                 return this.IsNull(this.table貼付項目の選択.備考フラグColumn);
             }
@@ -480,8 +412,6 @@ namespace BookChecker2 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool キーワードクリアフラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.table所有本登録.キーワードクリアフラグColumn]));
@@ -490,8 +420,6 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'所有本登録\' にある列 \'キーワードクリアフラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.table所有本登録.キーワードクリアフラグColumn] = value;
                 }
@@ -499,8 +427,6 @@ namespace BookChecker2 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool リストクリアフラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.table所有本登録.リストクリアフラグColumn]));
@@ -509,15 +435,12 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'所有本登録\' にある列 \'リストクリアフラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.table所有本登録.リストクリアフラグColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool Is検索カテゴリNull() {
                 return this.IsNull(this.table所有本登録.検索カテゴリColumn);
             }
@@ -528,7 +451,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool IsキーワードクリアフラグNull() {
                 return this.IsNull(this.table所有本登録.キーワードクリアフラグColumn);
             }
@@ -539,7 +461,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool IsリストクリアフラグNull() {
                 return this.IsNull(this.table所有本登録.リストクリアフラグColumn);
             }
@@ -565,8 +486,6 @@ namespace BookChecker2 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool 発売日一覧フラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.tableローカル検索.発売日一覧フラグColumn]));
@@ -575,8 +494,6 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'ローカル検索\' にある列 \'発売日一覧フラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.tableローカル検索.発売日一覧フラグColumn] = value;
                 }
@@ -584,8 +501,6 @@ namespace BookChecker2 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool 所有一覧フラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.tableローカル検索.所有一覧フラグColumn]));
@@ -594,8 +509,6 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'ローカル検索\' にある列 \'所有一覧フラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.tableローカル検索.所有一覧フラグColumn] = value;
                 }
@@ -603,8 +516,6 @@ namespace BookChecker2 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool 書籍フラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.tableローカル検索.書籍フラグColumn]));
@@ -613,8 +524,6 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'ローカル検索\' にある列 \'書籍フラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.tableローカル検索.書籍フラグColumn] = value;
                 }
@@ -622,8 +531,6 @@ namespace BookChecker2 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool 文庫フラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.tableローカル検索.文庫フラグColumn]));
@@ -632,8 +539,6 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'ローカル検索\' にある列 \'文庫フラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.tableローカル検索.文庫フラグColumn] = value;
                 }
@@ -641,8 +546,6 @@ namespace BookChecker2 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool コミックフラグ {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 get {
                     try {
                         return ((bool)(this[this.tableローカル検索.コミックフラグColumn]));
@@ -651,15 +554,12 @@ namespace BookChecker2 {
                         throw new global::System.Data.StrongTypingException("テーブル \'ローカル検索\' にある列 \'コミックフラグ\' の値は DBNull です。", e);
                     }
                 }
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
                 set {
                     this[this.tableローカル検索.コミックフラグColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool Is発売日一覧フラグNull() {
                 return this.IsNull(this.tableローカル検索.発売日一覧フラグColumn);
             }
@@ -670,7 +570,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool Is所有一覧フラグNull() {
                 return this.IsNull(this.tableローカル検索.所有一覧フラグColumn);
             }
@@ -681,7 +580,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool Is書籍フラグNull() {
                 return this.IsNull(this.tableローカル検索.書籍フラグColumn);
             }
@@ -692,7 +590,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool Is文庫フラグNull() {
                 return this.IsNull(this.tableローカル検索.文庫フラグColumn);
             }
@@ -703,7 +600,6 @@ namespace BookChecker2 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
             public bool IsコミックフラグNull() {
                 return this.IsNull(this.tableローカル検索.コミックフラグColumn);
             }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using BookChecker2.汎用;
 using BookChecker2.Net;
@@ -45,7 +44,7 @@ namespace BookChecker2.表示メニュー
 		}
 
 		
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		protected override void Dispose(bool disposing)
 		{
 			if (disposing)
 			{
@@ -319,7 +318,7 @@ namespace BookChecker2.表示メニュー
 			this.CtrlEnable(true);
 		}
 
-		private void CtrlEnable([MarshalAs(UnmanagedType.U1)] bool flag)
+		private void CtrlEnable(bool flag)
 		{
 			if (flag)
 			{
