@@ -644,10 +644,10 @@ namespace BookChecker2
 						System.DateTime koushin = System.DateTime.Now;
 
 						// The new ID comes from booklist before the import, so the row being added
-						// is not counted. The fields passed as "", false, -1 and 0 are not
-						// editable here and start blank.
+						// is not counted. The four flags come from their checkboxes; the fields
+						// passed as "", false, -1 and 0 are not editable here and start blank.
 						tempbooklist.本情報.Add本情報Row(bcxope.GetNewID(booklist), 0, textBoxTitle.Text, bcxope.GetTitleSortingName(textBoxTitle.Text), textBoxSeries.Text, int.Parse(textBoxVolume.Text), textBoxAuthor1.Text, textBoxAuthor2.Text, textBoxAuthor3.Text, textBoxAuthor4.Text, 
-							textBoxPublisher1.Text, textBoxPublisher2.Text, int.Parse(textBoxPrice.Text), textBoxDate.Text, 		"", 					"", 			textBoxISBN.Text, false, false, false,				false, false, -1, -1, "", koushin, 0);
+							textBoxPublisher1.Text, textBoxPublisher2.Text, int.Parse(textBoxPrice.Text), textBoxDate.Text, 		"", 					"", 			textBoxISBN.Text, checkBoxFictitious.Checked, checkBoxAdult.Checked, checkBoxFinal.Checked,				checkBoxBook.Checked, false, -1, -1, "", koushin, 0);
 
 						// A row cannot belong to two tables, so the new row is built in a scratch
 						// 本一覧 and ImportRow copies its values into booklist.

@@ -177,17 +177,18 @@ namespace BookChecker2.ファイルメニュー
             Msg = "発売取得データ(書籍)のインポート中…";
             worker.ReportProgress(33);
             // The third argument is the category index used throughout: 0 for books, 1 for
-            // paperbacks, 2 for comics. The boolean on the first Load_OldDownload is false and on
-            // the later two is true, so the book pass sets DLList up and the others add to it.
-            dls.Load_OldDlchk(DLCheckBook, DataDirectory + "\\DATE_B.FIL", 0, false);
-            dls.Load_OldDownload(DLList, DataDirectory + "\\DLCHECK_B.FIL", false);
+            // paperbacks, 2 for comics. The first Load_OldDownload and the three Load_OldDlchk get
+            // FlagAdd, so 上書き clears them and 追加 keeps what is listed; the later two
+            // Load_OldDownload get true and add to DLList.
+            dls.Load_OldDlchk(DLCheckBook, DataDirectory + "\\DATE_B.FIL", 0, FlagAdd);
+            dls.Load_OldDownload(DLList, DataDirectory + "\\DLCHECK_B.FIL", FlagAdd);
             Msg = "発売取得データ(文庫)のインポート中…";
             worker.ReportProgress(41);
-            dls.Load_OldDlchk(DLCheckPaperback, DataDirectory + "\\DATE_P.FIL", 1, false);
+            dls.Load_OldDlchk(DLCheckPaperback, DataDirectory + "\\DATE_P.FIL", 1, FlagAdd);
             dls.Load_OldDownload(DLList, DataDirectory + "\\DLCHECK_P.FIL", true);
             Msg = "発売取得データ(コミック)のインポート中…";
             worker.ReportProgress(50);
-            dls.Load_OldDlchk(DLCheckComic, DataDirectory + "\\DATE_C.FIL", 2, false);
+            dls.Load_OldDlchk(DLCheckComic, DataDirectory + "\\DATE_C.FIL", 2, FlagAdd);
             dls.Load_OldDownload(DLList, DataDirectory + "\\DLCHECK_C.FIL", true);
 
             // The three release-month lists and DLList are written only after all three categories

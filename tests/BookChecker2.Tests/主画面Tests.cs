@@ -369,6 +369,7 @@ namespace BookChecker2.Tests
                 試験用.Get<TextBox>(d, "textBoxAuthor1").Text = "田中次郎";
                 試験用.Get<TextBox>(d, "textBoxPrice").Text = "700";
                 試験用.Get<TextBox>(d, "textBoxDate").Text = "2006/03/25";
+                試験用.Get<CheckBox>(d, "checkBoxBook").Checked = true;
                 試験用.Call(d, "buttonOK_Click");
             });
             試験用.Call(form, "toolStripMenuItemAdd_Click");
@@ -376,7 +377,7 @@ namespace BookChecker2.Tests
             Assert.NotNull(ファイルの本(三月, 0, "空の旅人 新装版"));
             Assert.Null(ファイルの本(三月, 0, "空の旅人"));
             本一覧.本情報Row added = ファイルの本(三月, 0, "風の便り");
-            Assert.Equal(new object[] { 2, "田中次郎", 700, "2006/03/25" }, new object[] { added.巻数, added.著者名1, added.価格, added.発売予定日 });
+            Assert.Equal(new object[] { 2, "田中次郎", 700, "2006/03/25", true, false }, new object[] { added.巻数, added.著者名1, added.価格, added.発売予定日, added.書籍フラグ, added.完フラグ });
             Assert.Equal(new[] { "森の声", "海の詩", "空の旅人 新装版", "風の便り" }, 表の題名());
         }
 

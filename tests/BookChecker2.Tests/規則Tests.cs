@@ -298,11 +298,11 @@ namespace BookChecker2.Tests
             return old;
         }
 
-        private static DialogResult Import(string old, int mode, メモリ mem, 本一覧 ownBook)
+        private static DialogResult Import(string old, int mode, メモリ mem, 本一覧 ownBook, ダウンロード dl = null, 発売月一覧 dateBook = null, 発売月一覧 datePaperback = null)
         {
             DlgImportingOldData dlg = new DlgImportingOldData();
-            dlg.SetData(old, mode, mem, 試験用.Make設定(), new 旗(), new 旗(), new ダウンロード(),
-                new 発売月一覧(), new 発売月一覧(), new 発売月一覧(), new 本一覧(), new 本一覧(), new 本一覧(),
+            dlg.SetData(old, mode, mem, 試験用.Make設定(), new 旗(), new 旗(), dl ?? new ダウンロード(),
+                dateBook ?? new 発売月一覧(), datePaperback ?? new 発売月一覧(), new 発売月一覧(), new 本一覧(), new 本一覧(), new 本一覧(),
                 ownBook, new 本一覧(), new 本一覧());
             DialogResult ret = dlg.ShowDialog();
             dlg.Dispose();
@@ -349,7 +349,20 @@ namespace BookChecker2.Tests
                 }
                 本一覧 ownBook = new 本一覧();
                 試験用.Add本(ownBook, "既存の所有本", "佐藤", "2005/01/01", "", "OwnList.xml", 0);
-                Assert.Equal(DialogResult.OK, Import(Make旧データ(dir), mode, mem, ownBook));
+                // 取得済みの月とファイル
+                ダウンロード dl = new ダウンロード();
+                dl.取得状況.Add取得状況Row("/SellList/book/book200604.txt");
+                発売月一覧 dateBook = new 発売月一覧(), datePaperback = new 発売月一覧();
+                dateBook.発売月.Add発売月Row("Book200604.xml", new DateTime(2006, 4, 1));
+                datePaperback.発売月.Add発売月Row("Paperback200604.xml", new DateTime(2006, 4, 1));
+                Assert.Equal(DialogResult.OK, Import(Make旧データ(dir), mode, mem, ownBook, dl, dateBook, datePaperback));
+
+                string[] files = mode == 0 ? new[] { "/SellList/book/book200601.txt", "/SellList/book/book200604.txt" } : new[] { "/SellList/book/book200601.txt" };
+                Assert.Equal(files, Col(Read<ダウンロード>(d => dls.ReadDlList(mem, d)).取得状況, "ファイル名").OrderBy(s => s));
+                files = mode == 0 ? new[] { "Book200601.xml", "Book200603.xml", "Book200604.xml" } : new[] { "Book200601.xml", "Book200603.xml" };
+                Assert.Equal(files, Col(Read<発売月一覧>(d => dls.ReadSellDate(mem, d, 0)).発売月, "ファイル名").OrderBy(s => s));
+                files = mode == 0 ? new[] { "Paperback200604.xml" } : new string[0];
+                Assert.Equal(files, Col(Read<発売月一覧>(d => dls.ReadSellDate(mem, d, 1)).発売月, "ファイル名"));
 
                 本一覧 bl = new 本一覧();
                 dls.ReadSellListAll(mem, bl, 0);
